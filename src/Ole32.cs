@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace BriroDor.Storage
@@ -11,9 +12,9 @@ namespace BriroDor.Storage
         /// <summary>
         /// This function opens an existing storage object.
         /// </summary>
-        [DllImportAttribute("Ole32.dll", EntryPoint = "StgOpenStorage"), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [return: MarshalAsAttribute(UnmanagedType.I4)]
-        public static extern Int32 StgOpenStorage([InAttribute(), MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)] string wcsName, [MarshalAs(UnmanagedType.Interface), InAttribute()] IStorage pstgPriority, Int32 grfMode, IntPtr snbExclude, [InAttribute()] int reserved, [MarshalAs(UnmanagedType.Interface), OutAttribute()] out IStorage storage);
+        [DllImport("Ole32.dll", EntryPoint = "StgOpenStorage"), MethodImpl(MethodImplOptions.NoInlining)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        public static extern Int32 StgOpenStorage([In, MarshalAs(UnmanagedType.LPWStr)] string wcsName, [MarshalAs(UnmanagedType.Interface), In] IStorage pstgPriority, Int32 grfMode, IntPtr snbExclude, [In] int reserved, [MarshalAs(UnmanagedType.Interface), Out] out IStorage storage);
     }
 
     /// <summary>
